@@ -96,7 +96,7 @@ namespace MyDownloader.App.Tests
         {
             frmAddUrl addUrl = this.ClickAddLinks();
             LinksBox(addUrl).Text = "http://a/1";
-            Click(addUrl, "btncencel");
+            Click(addUrl, "btnCancel");
             Assert.False(addUrl.Visible);
 
             Assert.Same(addUrl, this.ClickAddLinks());

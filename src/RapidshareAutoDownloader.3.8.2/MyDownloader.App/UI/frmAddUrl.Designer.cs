@@ -30,7 +30,7 @@ namespace MyDownloader.App.UI
         {
             this.components = new System.ComponentModel.Container();
             this.btnOk = new System.Windows.Forms.Button();
-            this.btncencel = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
             this.richRapidLinks = new System.Windows.Forms.RichTextBox();
             this.cmLinks = new System.Windows.Forms.ContextMenuStrip(this.components);
             this.toolStripMenuItemPaste = new System.Windows.Forms.ToolStripMenuItem();
@@ -47,15 +47,15 @@ namespace MyDownloader.App.UI
             this.btnOk.UseVisualStyleBackColor = true;
             this.btnOk.Click += new System.EventHandler(this.btnOk_Click);
             // 
-            // btncencel
+            // btnCancel
             // 
-            this.btncencel.Location = new System.Drawing.Point(283, 261);
-            this.btncencel.Name = "btncencel";
-            this.btncencel.Size = new System.Drawing.Size(91, 37);
-            this.btncencel.TabIndex = 2;
-            this.btncencel.Text = "Cancel";
-            this.btncencel.UseVisualStyleBackColor = true;
-            this.btncencel.Click += new System.EventHandler(this.btncencel_Click);
+            this.btnCancel.Location = new System.Drawing.Point(283, 261);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(91, 37);
+            this.btnCancel.TabIndex = 2;
+            this.btnCancel.Text = "Cancel";
+            this.btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.Click += new System.EventHandler(this.btnCancel_Click);
             // 
             // richRapidLinks
             // 
@@ -88,7 +88,7 @@ namespace MyDownloader.App.UI
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.ClientSize = new System.Drawing.Size(512, 310);
             this.Controls.Add(this.richRapidLinks);
-            this.Controls.Add(this.btncencel);
+            this.Controls.Add(this.btnCancel);
             this.Controls.Add(this.btnOk);
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.Name = "frmAddUrl";
@@ -104,7 +104,7 @@ namespace MyDownloader.App.UI
         #endregion
 
         private System.Windows.Forms.Button btnOk;
-        private System.Windows.Forms.Button btncencel;
+        private System.Windows.Forms.Button btnCancel;
         private System.Windows.Forms.RichTextBox richRapidLinks;
         private System.Windows.Forms.ContextMenuStrip cmLinks;
         private System.Windows.Forms.ToolStripMenuItem toolStripMenuItemPaste;

@@ -18,7 +18,7 @@ namespace MyDownloader.App.UI
             this.richRapidLinks.Text = content;
         }
 
-        private void btncencel_Click(object sender, EventArgs e)
+        private void btnCancel_Click(object sender, EventArgs e)
         {
             this.Hide();
         }
